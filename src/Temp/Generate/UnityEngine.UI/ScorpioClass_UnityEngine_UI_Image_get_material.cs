@@ -1,0 +1,71 @@
+using Scorpio;
+using Scorpio.Userdata;
+using Scorpio.Variable;
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+public partial class ScorpioClass_UnityEngine_UI_Image : IScorpioFastReflectClass
+{
+    public class ScorpioClass_UnityEngine_UI_Image_get_material : IScorpioFastReflectMethod
+    {
+        private static ScorpioMethodInfo[] _methods = new List<ScorpioMethodInfo>()
+        {
+            new ScorpioMethodInfo("get_material", false, new Type[]{  }, false, null,""),
+        }.ToArray();
+        private static FastReflectUserdataMethod _method;
+        private static ScorpioMethod _instance;
+
+        public static FastReflectUserdataMethod GetMethod(Script script)
+        {
+            if (_method == null)
+            {
+                _method = new FastReflectUserdataMethod(
+                    false,
+                    script,
+                    typeof(UnityEngine.UI.Image),
+                    "get_material",
+                    _methods,
+                    new ScorpioClass_UnityEngine_UI_Image.ScorpioClass_UnityEngine_UI_Image_get_material());
+            }
+            return _method;
+        }
+
+        public static ScorpioMethod GetInstance(Script script, object obj)
+        {
+            if (_method == null)
+            {
+                _method = new FastReflectUserdataMethod(
+                    false,
+                    script,
+                    typeof(UnityEngine.UI.Image),
+                    "get_material",
+                    _methods,
+                    new ScorpioClass_UnityEngine_UI_Image.ScorpioClass_UnityEngine_UI_Image_get_material());
+            }
+
+            if (obj == null)
+            {
+                if (_instance == null)
+                {
+                    _instance = new ScorpioTypeMethod(script, "get_material", _method, typeof(UnityEngine.UI.Image));
+                }
+                return _instance;
+            }
+            return new ScorpioObjectMethod(obj, "get_material", _method);
+        }
+
+        public object Call(object obj, string type, object[] args)
+        {
+            switch (type)
+            {
+                case "":
+                    {
+                        UnityEngine.UI.Image ___Instance = (UnityEngine.UI.Image)obj;
+                        return ___Instance.material;
+                    }
+            }
+            throw new Exception("UnityEngine.UI.Image 找不到合适的函数 : get_material    type : " + type);
+        }
+    }
+}
