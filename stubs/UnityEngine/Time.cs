@@ -1,0 +1,20 @@
+// Stand-in for Unity's UnityEngine.Time: the engine's clocks, plain values that stand still
+// until the engine's frame loop moves them.
+namespace UnityEngine {
+    public class Time {
+        public static float time { get; internal set; }
+        public static float timeSinceLevelLoad { get; internal set; }
+        public static float deltaTime { get; internal set; }
+        public static float fixedTime { get; internal set; }
+        public static float unscaledTime { get; internal set; }
+        public static float unscaledDeltaTime { get; internal set; }
+        public static float fixedDeltaTime { get; set; } = 0.02f;
+        public static float maximumDeltaTime { get; set; } = 0.3333333f;
+        public static float smoothDeltaTime { get; internal set; }
+        public static float timeScale { get; set; } = 1f;
+        public static int frameCount { get; internal set; }
+        public static int renderedFrameCount { get; internal set; }
+        public static float realtimeSinceStartup { get; internal set; }
+        public static int captureFramerate { get; set; }
+    }
+}
