@@ -3,6 +3,9 @@ using Scorpio;
 using Scorpio.Variable;
 using Xunit;
 
+// the engine stand-in's clocks and object list are static: tests run one at a time
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 public class EngineTests {
     [Fact]
     public void TimeScaleSetThroughTheBindingReadsBackBothWays() {

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Scorpio;
-using Scorpio.Exception;
 using Scorpio.Variable;
-using Scorpio.Commond;
 using Scorpio.Userdata;
 public partial class ScorpioClass_UnityEngine_Transform : Scorpio.Userdata.IScorpioFastReflectClass
 {

@@ -1,7 +1,5 @@
 using System;
 using Scorpio;
-using Scorpio.Tools;
-using Scorpio.CustomType;
 using System.Collections.Generic;
 
 #pragma warning disable

@@ -2,11 +2,9 @@ using Scorpio;
 using System;
 using UnityEngine.EventSystems;
 using UnityEngine;
-using Scorpio.Exception;
 using Scorpio.Userdata;
 using Scorpio.Variable;
 using UnityEngine.UI;
-using static Scorpio.Userdata.UserdataUtil;
 
 public partial class ScorpioClass_UnityEngine_Transform : IScorpioFastReflectClass {
     public object GetValue(object obj, string name) {

@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using Scorpio.Variable;
 using Scorpio.Userdata;
-using Scorpio.Exception;
 using UnityEngine;
 
 public partial class ScorpioClass_UnityEngine_Transform : IScorpioFastReflectClass {
-	Scorpio.Script m_Script;
     public void SetValue(object obj, string name, Scorpio.ScriptObject value) {
         switch(name) {
             case "position": {

@@ -1,0 +1,9 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>float results compared as Unity compares them: near enough</summary>
+static class Near {
+    public static void Equal(Vector3 expected, object actual) {
+        Assert.True(expected == (Vector3)actual, "expected " + expected + ", was " + actual);
+    }
+}
