@@ -4,7 +4,6 @@ using Scorpio;
 using Scorpio.Variable;
 using Scorpio.Userdata;
 public partial class ScorpioClass_UnityEngine_ParticleSystem :Scorpio.Userdata.IScorpioFastReflectClass {
-	private Scorpio.Script m_Script;
 	public void SetValue(object obj, string name, Scorpio.ScriptObject value) {
 		if (name == "startDelay") {
 			((UnityEngine.ParticleSystem)obj).startDelay = (float)Scorpio.Util.ChangeType(m_Script, value, typeof(float));

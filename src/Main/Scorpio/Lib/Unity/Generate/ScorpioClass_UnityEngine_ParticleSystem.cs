@@ -1,9 +1,5 @@
 using Scorpio;
-using Scorpio.Runtime;
-using Scorpio.Commons;
 using Scorpio.Userdata;
-using ScorpioUtils;
-using ScorpioLib;
 using UnityEngine;
 using UnityEngine.UI;
 public partial class ScorpioClass_UnityEngine_ParticleSystem : Scorpio.Userdata.IScorpioFastReflectClass {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using Scorpio;
 using Scorpio.Variable;
-using Scorpio.Exception;
-using Scorpio.Tools;
 using Scorpio.Userdata;
 
 public partial class ScorpioClass_UnityEngine_ParticleSystem : IScorpioFastReflectClass {
