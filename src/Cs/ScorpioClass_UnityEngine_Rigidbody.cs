@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 public partial class ScorpioClass_UnityEngine_Rigidbody : Scorpio.Userdata.IScorpioFastReflectClass {
 
-    private Scorpio.Script m_Script;
     public void SetValue(object obj, string name, Scorpio.ScriptObject value) {
         if (name == "velocity") {
             ((UnityEngine.Rigidbody)obj).velocity = (UnityEngine.Vector3)Scorpio.Util.ChangeType(m_Script, value, typeof(UnityEngine.Vector3));

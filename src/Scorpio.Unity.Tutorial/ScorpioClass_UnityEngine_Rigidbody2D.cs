@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Scorpio;
 using Scorpio.Variable;
-using Scorpio.Exception;
 using Scorpio.Userdata;
 using Userdata = Scorpio.Userdata;
 public partial class ScorpioClass_UnityEngine_Rigidbody2D : Scorpio.Userdata.IScorpioFastReflectClass {

@@ -27,6 +27,9 @@ namespace Scorpio.Userdata {
             ParamType = paramType;
             ParameterTypes = parameterTypes;
         }
+        /// <summary>a method with no parameters, listed without a type string: its type string is empty</summary>
+        public ScorpioMethodInfo(string name, bool isStatic, Type[] parameterType, bool param, Type paramType) : this(name, isStatic, parameterType, param, paramType, "") {
+        }
     }
     public class FastReflectUserdataMethod {
         private readonly Script m_Script;

@@ -1,5 +1,4 @@
 using Scorpio;
-using Scorpio.Attribute;
 using Scorpio.Userdata;
 using Scorpio.Variable;
 using System;

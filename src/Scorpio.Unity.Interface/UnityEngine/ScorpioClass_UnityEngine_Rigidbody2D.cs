@@ -5,7 +5,6 @@ using Scorpio.Variable;
 using Scorpio.Userdata;
 
 public partial class ScorpioClass_UnityEngine_Rigidbody2D : IScorpioFastReflectClass {
-    private Script m_Script;
 
     public void SetValue(object obj, string name, ScriptObject value) {
         if (name == "position") {

@@ -1,6 +1,5 @@
 using Scorpio;
 using Scorpio.Variable;
-using Scorpio.Exception;
 using Scorpio.Userdata;
 using System.Reflection;
 

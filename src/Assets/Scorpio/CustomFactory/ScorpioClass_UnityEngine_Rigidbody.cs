@@ -2,10 +2,6 @@ using System.Collections.Generic;
 using Scorpio;
 using Scorpio.Userdata;
 using Scorpio.Variable;
-using Scorpio.Commons;
-using Scorpio.Proxy;
-using Scorpio.Message;
-using Scorpio.Exception;
 using System;
 
 public partial class ScorpioClass_UnityEngine_Rigidbody : IScorpioFastReflectClass

@@ -1,8 +1,6 @@
 using System;
 using Scorpio;
-using Scorpio.Commons;
 using Scorpio.Userdata;
-using Scorpio.Exception;
 /// <summary>
 /// Export UnityEngine.Rigidbody to scorpio
 /// </summary>

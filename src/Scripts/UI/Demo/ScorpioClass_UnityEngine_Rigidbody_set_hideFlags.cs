@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Scorpio;
 using Scorpio.Userdata;
 using Scorpio.Variable;
-using Scorpio.Exception;
 using Debug=UnityEngine.Debug;
 using UnityEngine;
 public partial class ScorpioClass_UnityEngine_Rigidbody :Scorpio.Userdata.IScorpioFastReflectClass {public  class ScorpioClass_UnityEngine_Rigidbody_set_hideFlags:Scorpio.Userdata.IScorpioFastReflectMethod {

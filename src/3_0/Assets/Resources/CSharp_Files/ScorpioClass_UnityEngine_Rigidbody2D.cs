@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Scorpio;
-using Scorpio.Compile;
-using Scorpio.Compile.Compiler;
 using Scorpio.Variable;
-using Scorpio.Exception;
 using Scorpio.Userdata;
 public partial class ScorpioClass_UnityEngine_Rigidbody2D : IScorpioFastReflectClass {
 	public partial class ScorpioClass_UnityEngine_Rigidbody2D_GetHashCode : IScorpioFastReflectMethod {

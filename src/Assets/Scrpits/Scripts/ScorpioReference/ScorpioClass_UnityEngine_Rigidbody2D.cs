@@ -1,6 +1,5 @@
 using UnityEngine;
 using Scorpio;
-using Scorpio.Exception;
 using Scorpio.Userdata;
 
 public partial class ScorpioClass_UnityEngine_Rigidbody2D : Scorpio.Userdata.IScorpioFastReflectClass {
