@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Scorpio.Variable;
-using Scorpio.Exception;
 using Scorpio.Userdata;
-using ScorpioJson = Scorpio.Library.LibraryJson.ScorpioJson;
-using ScorpioThread = Scorpio.Library.LibraryThread.ScorpioThread;
-using ScorpioActivator = Scorpio.Library.CommonLibrary.ScorpioActivator;
-using ScorpioGarbageCollector = Scorpio.Library.CommonLibrary.ScorpioGarbageCollector;
 public partial class ScorpioClass_UnityEngine_BoxCollider2D : IScorpioFastReflectClass {
 	private Scorpio.Script m_Script;
 	public ScorpioClass_UnityEngine_BoxCollider2D(Scorpio.Script script) {

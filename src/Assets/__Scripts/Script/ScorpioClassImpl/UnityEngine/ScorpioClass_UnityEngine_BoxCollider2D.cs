@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Scorpio;
 using Scorpio.Variable;
-using Scorpio.Commons;
-using Scorpio.Function;
-using Scorpio.Exception;
-using Scorpio.Runtime;
-using Scorpio.MemberProperty;
 using Scorpio.Userdata;
 public partial class ScorpioClass_UnityEngine_BoxCollider2D : IScorpioFastReflectClass {
 	public partial class ScorpioClass_UnityEngine_BoxCollider2D_get_guiElement : IScorpioFastReflectMethod {

@@ -7,8 +7,6 @@ using System;
 using Scorpio;
 using Scorpio.Variable;
 using Scorpio.Userdata;
-using Scorpio.CodeGen;
-using Scorpio.Exception;
 using ObjectDictionary = System.Collections.Generic.Dictionary<object, object>;
 public partial class ScorpioClass_UnityEngine_BoxCollider2D : IScorpioFastReflectClass {
     public partial class ScorpioClass_UnityEngine_BoxCollider2D_GetHashCode : IScorpioFastReflectMethod {
