@@ -6,4 +6,10 @@ static class Near {
     public static void Equal(Vector3 expected, object actual) {
         Assert.True(expected == (Vector3)actual, "expected " + expected + ", was " + actual);
     }
+    public static void Equal(Vector2 expected, object actual) {
+        Assert.True(expected == (Vector2)actual, "expected " + expected + ", was " + actual);
+    }
+    public static void Equal(Color expected, object actual) {
+        Assert.True(expected == (Color)actual, "expected " + expected + ", was " + actual);
+    }
 }

@@ -95,5 +95,9 @@ namespace UnityEngine {
                 if (!coroutine.m_Routine.MoveNext()) m_Coroutines.Remove(coroutine);
             }
         }
+        /// <summary>logs the message, as Debug.Log</summary>
+        public static void print(object message) {
+            Debug.Log(message);
+        }
     }
 }

@@ -4,5 +4,8 @@ namespace UnityEngine.EventSystems {
         public virtual bool IsActive() {
             return isActiveAndEnabled;
         }
+        public bool IsDestroyed() {
+            return this == null;
+        }
     }
 }

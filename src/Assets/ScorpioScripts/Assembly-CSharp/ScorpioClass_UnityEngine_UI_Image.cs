@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using Scorpio;
-using Scorpio.Commons;
-using Scorpio.CodeDom;
 using Scorpio.Variable;
-using Scorpio.Exception;
-using Scorpio.Runtime;
 using Scorpio.Userdata;
 public partial class ScorpioClass_UnityEngine_UI_Image : IScorpioFastReflectClass {
     public partial class ScorpioClass_UnityEngine_UI_Image_OnBeforeSerialize : IScorpioFastReflectMethod {

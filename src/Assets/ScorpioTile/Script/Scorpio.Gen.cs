@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Scorpio;
-using Scorpio.Commons;
-using Scorpio.Exception;
 using Scorpio.Userdata;
 using Scorpio.Variable;
 public partial class ScorpioClass_UnityEngine_UI_Image : Scorpio.Userdata.IScorpioFastReflectClass {

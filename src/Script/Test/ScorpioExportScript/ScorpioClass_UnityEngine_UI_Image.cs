@@ -2,9 +2,7 @@ using System;
 using UnityEngine.Events;  
 using UnityEngine.EventSystems;  
 using Scorpio;
-using Scorpio.Runtime;
 using UnityEngine;
-using Scorpio.Commons;
 using Scorpio.Variable;
 public partial class ScorpioClass_UnityEngine_UI_Image : Scorpio.Userdata.IScorpioFastReflectClass {
     public object GetValue(object obj, string name) {

@@ -1,5 +1,4 @@
 public partial class ScorpioClass_UnityEngine_UI_Image : Scorpio.Userdata.IScorpioFastReflectClass {
-    private Scorpio.Script m_Script;
 
     public void SetValue(object obj, string name, Scorpio.ScriptObject value) {
         UnityEngine.UI.Image image = (UnityEngine.UI.Image)obj;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Scorpio;
-using Scorpio.Attribute;
 using Scorpio.Variable;
 using Scorpio.Userdata;
 public partial class ScorpioClass_UnityEngine_UI_Image : IScorpioFastReflectClass {
