@@ -26,6 +26,8 @@ public class ImageTests {
         ((ScorpioMethod)binding.GetValue(image, "SetNativeSize")).Call();
         var rectTransform = (RectTransform)binding.GetValue(image, "rectTransform");
         Assert.Same(image.transform, rectTransform);
+        var transforms = (Object[])((ScorpioMethod)binding.GetValue(null, "FindObjectsOfType")).Call(V(typeof(Transform)));
+        Assert.DoesNotContain(transforms, t => t == null);
         Near.Equal(new Vector2(64, 32), rectTransform.sizeDelta);
     }
 

@@ -1,7 +1,5 @@
 using Scorpio;
-using Scorpio.Runtime;
 using System;
-using Scorpio.Exception;
 public partial class ScorpioClass_UnityEngine_UI_Text : Scorpio.Userdata.IScorpioFastReflectClass {
     public object GetValue(object obj, string name) {
         if (name == "cachedTextGenerator") {

@@ -41,7 +41,7 @@ namespace UnityEngine {
                 m_Components.Remove(replacement);
                 m_Components[0] = replacement;
                 replacement.TakeOver(old);
-                old.m_Destroyed = true;
+                old.OnDestroyObject();
             }
             return component;
         }

@@ -2,12 +2,7 @@ using System.Collections.Generic;
 using System;
 using Scorpio;
 using Scorpio.Variable;
-using Scorpio.Attribute;
-using Scorpio.Commons;
-using Scorpio.Exception;
-using Scorpio.Compile.Compiler;
 using Scorpio.Userdata;
-using Scorpio.Compile.CompileInfo;
 
 public partial class ScorpioClass_UnityEngine_UI_Text : IScorpioFastReflectClass
 {

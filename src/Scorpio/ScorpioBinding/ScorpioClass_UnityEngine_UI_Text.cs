@@ -1,7 +1,5 @@
 using Scorpio;
 using Scorpio.Userdata;
-using Scorpio.Commons;
-using Scorpio.Exception;
 
 public partial class ScorpioClass_UnityEngine_UI_Text : Scorpio.Userdata.IScorpioFastReflectClass {
 	private Scorpio.Script m_Script;

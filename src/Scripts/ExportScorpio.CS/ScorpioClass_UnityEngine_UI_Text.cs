@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Scorpio;
-using Scorpio.Exception;
 using Scorpio.Variable;
 using Scorpio.Userdata;
-using Scorpio.Commons;
 
 public partial class ScorpioClass_UnityEngine_UI_Text : IScorpioFastReflectClass {
-    private Script m_Script;
     public void SetValue(object obj, string name, ScriptObject value) {
         if (name == "font") {
             ((global::UnityEngine.UI.Text)obj).font = (global::UnityEngine.Font)Util.ChangeType(m_Script, value, typeof(global::UnityEngine.Font));

@@ -2,11 +2,7 @@ using System;
 using System.CodeDom;
 using System.Collections.Generic;
 using Scorpio;
-using Scorpio.Commont;
-using Scorpio.Compiler;
-using Scorpio.Grammar;
 using Scorpio.Variable;
-using Scorpio.CodeDom;
 using Scorpio.Userdata;
 
 public partial class ScorpioClass_UnityEngine_UI_Text : Scorpio.Userdata.IScorpioFastReflectClass

@@ -5,8 +5,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using Scorpio;
 using Scorpio.Variable;
-using Scorpio.Exception;
-using Scorpio.Commons;
 using Scorpio.Userdata;
 public partial class ScorpioClass_UnityEngine_UI_Text : Scorpio.Userdata.IScorpioFastReflectClass {
 	public partial class ScorpioClass_UnityEngine_UI_Text_get_flexibleWidth : IScorpioFastReflectMethod {

@@ -1,0 +1,53 @@
+using Scorpio;
+using Scorpio.Variable;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class TextTests {
+    static ScriptObject V(object value) => new ScriptObject(value);
+
+    [Fact]
+    public void AScriptSetsATextAndFindsAnchorPivots() {
+        var binding = new ScorpioClass_UnityEngine_UI_Text(new Script());
+        var label = new GameObject("label").AddComponent<Text>();
+        binding.SetValue(label, "text", V("Score: 10"));
+        binding.SetValue(label, "fontSize", V(30));
+        binding.SetValue(label, "alignment", V(TextAnchor.MiddleRight));
+        Assert.Equal("Score: 10", binding.GetValue(label, "text"));
+        Assert.Equal(30, binding.GetValue(label, "fontSize"));
+        Assert.Equal(TextAnchor.MiddleRight, binding.GetValue(label, "alignment"));
+
+        var pivot = (ScorpioMethod)binding.GetValue(null, "GetTextAnchorPivot");
+        Near.Equal(new Vector2(0, 1), pivot.Call(V(TextAnchor.UpperLeft)));
+        Near.Equal(new Vector2(1, 0.5f), pivot.Call(V(TextAnchor.MiddleRight)));
+    }
+
+    [Fact]
+    public void ThePreferredSizeFollowsTheLinesAndTheFontSize() {
+        var binding = new ScorpioClass_UnityEngine_UI_Text(new Script());
+        var canvas = new GameObject("ui").AddComponent<Canvas>();
+        canvas.scaleFactor = 2;
+        var label = new GameObject("label").AddComponent<Text>();
+        label.transform.SetParent(canvas.transform, false);
+        binding.SetValue(label, "fontSize", V(20));
+        binding.SetValue(label, "text", V("abcd\nab"));
+        Assert.Equal(40f, binding.GetValue(label, "preferredWidth"));
+        Assert.Equal(40f, binding.GetValue(label, "preferredHeight"));
+        binding.SetValue(label, "text", V("abcdefgh"));
+        Assert.Equal(80f, binding.GetValue(label, "preferredWidth"));
+        Assert.Equal(20f, binding.GetValue(label, "preferredHeight"));
+    }
+
+    [Fact]
+    public void AnInvokeIsPendingUntilCancelled() {
+        var binding = new ScorpioClass_UnityEngine_UI_Text(new Script());
+        var label = new GameObject("label").AddComponent<Text>();
+        ((ScorpioMethod)binding.GetValue(label, "Invoke")).Call(V("Refresh"), V(5));
+        var isInvoking = (ScorpioMethod)binding.GetValue(label, "IsInvoking");
+        Assert.Equal(true, isInvoking.Call());
+        Assert.Equal(false, isInvoking.Call(V("Other")));
+        ((ScorpioMethod)binding.GetValue(label, "CancelInvoke")).Call(V("Refresh"));
+        Assert.Equal(false, isInvoking.Call());
+    }
+}
