@@ -12,4 +12,7 @@ static class Near {
     public static void Equal(float expected, object actual) {
         Assert.True(System.Math.Abs(expected - (float)actual) < 1e-4f, "expected " + expected + ", was " + actual);
     }
+    public static void Equal(Color expected, object actual) {
+        Assert.True(expected == (Color)actual, "expected " + expected + ", was " + actual);
+    }
 }
