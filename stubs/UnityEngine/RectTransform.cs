@@ -33,5 +33,23 @@ namespace UnityEngine {
             Vector2 pivotOffset = new Vector2((anchorMax.x - anchorMin.x) * r.width * (pivot.x - 0.5f), (anchorMax.y - anchorMin.y) * r.height * (pivot.y - 0.5f));
             return new Vector2(r.x + anchor.x * r.width, r.y + anchor.y * r.height) + pivotOffset;
         }
+        /// <summary>the lower left corner from the lower left anchor; set, it moves that corner alone</summary>
+        public Vector2 offsetMin {
+            get => anchoredPosition - Vector2.Scale(sizeDelta, pivot);
+            set {
+                Vector2 change = value - offsetMin;
+                sizeDelta -= change;
+                anchoredPosition += Vector2.Scale(change, Vector2.one - pivot);
+            }
+        }
+        /// <summary>the upper right corner from the upper right anchor; set, it moves that corner alone</summary>
+        public Vector2 offsetMax {
+            get => anchoredPosition + Vector2.Scale(sizeDelta, Vector2.one - pivot);
+            set {
+                Vector2 change = value - offsetMax;
+                sizeDelta += change;
+                anchoredPosition += Vector2.Scale(change, pivot);
+            }
+        }
     }
 }
