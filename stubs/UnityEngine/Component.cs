@@ -80,8 +80,8 @@ namespace UnityEngine {
             return copy;
         }
         internal override void OnDestroyObject() {
-            base.OnDestroyObject();
             m_GameObject.m_Components.Remove(this);
+            base.OnDestroyObject();
         }
         /// <summary>calls the named method, with the value where it takes one, and says whether it was there</summary>
         internal bool ReceiveMessage(string methodName, object value) {

@@ -103,8 +103,8 @@ namespace UnityEngine {
             }
         }
         internal virtual void OnDestroyObject() {
-            m_Destroyed = true;
             s_Objects.Remove(this);
+            m_Destroyed = true;
         }
         public static void DontDestroyOnLoad(Object target) {
             if (!IsNull(target)) target.hideFlags |= HideFlags.DontUnloadUnusedAsset;
