@@ -7,6 +7,7 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using AnimationOrTween;
 using UnityEngine;
+using UnityEngine.Events;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
 namespace Commons.Util {
@@ -42,6 +43,14 @@ namespace Commons.Util {
         public static Vector2 GetVirtualPosition(Vector2 position, float width, float height) {
             Vector2 resolution = GetVirtualResolution(width, height);
             return new Vector2(position.x * resolution.x / Screen.width, position.y * resolution.y / Screen.height);
+        }
+        /// <summary>重置UI缩放: the canvas scales from the design resolution to the screen, a wider screen matching
+        /// the design height, a narrower one the design width, as the virtual resolution does</summary>
+        public static void ResetCanvasScaler(CanvasScaler scaler) {
+            scaler.uiScaleMode = CanvasScaler.ScaleMode.ScaleWithScreenSize;
+            scaler.screenMatchMode = CanvasScaler.ScreenMatchMode.MatchWidthOrHeight;
+            scaler.referenceResolution = new Vector2(DesignWidth, DesignHeight);
+            scaler.matchWidthOrHeight = (float)Screen.width / Screen.height >= DesignWidth / DesignHeight ? 1f : 0f;
         }
         /// <summary>获取流媒体目录: the file's path in the streaming assets; its bytes go into data, null when it is not there</summary>
         public static string GetStreamingAssets(string fileName, StreamingAssetsData data) {
@@ -86,6 +95,8 @@ namespace Commons.Util {
         }
         /// <summary>退出</summary>
         public static void Quit() => Application.Quit();
+        /// <summary>设置世界相机</summary>
+        public static void SetWorldCamera(Canvas canvas, Camera camera) => canvas.worldCamera = camera;
         /// <summary>转字符串</summary>
         public static string ToString(byte[] bytes) => Encoding.UTF8.GetString(bytes);
         /// <summary>转字符串</summary>
@@ -128,6 +139,26 @@ namespace Commons.Util {
         public static void SetGameObjectName(Component obj, string name) => obj.gameObject.name = name;
         /// <summary>设置组件是否激活</summary>
         public static void SetComponentEnable(MonoBehaviour component, bool enable) => component.enabled = enable;
+        /// <summary>移除所有事件侦听</summary>
+        public static void RemoveAllListeners(UnityEvent unityEvent) => unityEvent.RemoveAllListeners();
+        /// <summary>移除所有布尔类型事件</summary>
+        public static void RemoveAllListenersBool(UnityEvent<bool> unityEvent) => unityEvent.RemoveAllListeners();
+        /// <summary>移除所有浮点类型事件</summary>
+        public static void RemoveAllListenersFloat(UnityEvent<float> unityEvent) => unityEvent.RemoveAllListeners();
+        /// <summary>移除所有字符串类型事件</summary>
+        public static void RemoveAllListenersString(UnityEvent<string> unityEvent) => unityEvent.RemoveAllListeners();
+        /// <summary>移除所有二维向量类型事件</summary>
+        public static void RemoveAllListenersVector2(UnityEvent<Vector2> unityEvent) => unityEvent.RemoveAllListeners();
+        /// <summary>增加事件侦听</summary>
+        public static void AddListeners(UnityEvent unityEvent, UnityAction call) => unityEvent.AddListener(call);
+        /// <summary>增加布尔类型事件</summary>
+        public static void AddListenersBool(UnityEvent<bool> unityEvent, UnityAction<bool> call) => unityEvent.AddListener(call);
+        /// <summary>浮点类型事件</summary>
+        public static void AddListenersFloat(UnityEvent<float> unityEvent, UnityAction<float> call) => unityEvent.AddListener(call);
+        /// <summary>增加字符串类型事件</summary>
+        public static void AddListenersString(UnityEvent<string> unityEvent, UnityAction<string> call) => unityEvent.AddListener(call);
+        /// <summary>增加二维向量类型事件</summary>
+        public static void AddListenersVector2(UnityEvent<Vector2> unityEvent, UnityAction<Vector2> call) => unityEvent.AddListener(call);
 
         /// <summary>创建UnityObject</summary>
         public static Object Instantiate(Object obj) => Object.Instantiate(obj);
@@ -413,6 +444,27 @@ namespace Commons.Util {
             ActiveAnimation active = ActiveAnimation.Play(animation, clipName, direction, enable, disable);
             if (active != null) active.onFinished = onFinished;
             return active;
+        }
+        /// <summary>设置颜色: the colour of the object's UI graphic</summary>
+        public static void SetColor(GameObject obj, Color color) => SetColor(obj.transform, color);
+        public static void SetColor(Component obj, Color color) {
+            Graphic graphic = obj.GetComponent<Graphic>();
+            if (graphic != null) graphic.color = color;
+        }
+        /// <summary>设置透明度: the alpha of the object's UI graphic, its colour kept</summary>
+        public static void SetAlpha(GameObject obj, float alpha) => SetAlpha(obj.transform, alpha);
+        public static void SetAlpha(Component obj, float alpha) {
+            Graphic graphic = obj.GetComponent<Graphic>();
+            if (graphic != null) graphic.color = new Color(graphic.color.r, graphic.color.g, graphic.color.b, alpha);
+        }
+        /// <summary>设置是否发散光照: whether the particle systems of the object and its children, active or not, emit</summary>
+        public static void EnableEmission(GameObject obj, bool enable) {
+            foreach (ParticleSystem particleSystem in obj.GetComponentsInChildren<ParticleSystem>(true)) particleSystem.enableEmission = enable;
+        }
+        /// <summary>设置材质: the material of the object's mesh renderer</summary>
+        public static void SetMeshMaterial(GameObject obj, Material material) {
+            MeshRenderer renderer = obj.GetComponent<MeshRenderer>();
+            if (renderer != null) renderer.material = material;
         }
     }
 }

@@ -2,7 +2,6 @@ using UnityEngine;
 using Scorpio;
 using Scorpio.Variable;
 using Scorpio.Userdata;
-using Scorpio.Commons;
 public partial class ScorpioClass_Commons_Util_EngineUtil : Scorpio.Userdata.IScorpioFastReflectClass {
     public partial class ScorpioClass_Commons_Util_EngineUtil_CheckVersion : Scorpio.Userdata.IScorpioFastReflectMethod {
         public object Call(object obj, string type, object[] args) {

@@ -1,12 +1,7 @@
 using System;
 using Scorpio;
-using Scorpio.Commons;
-using Scorpio.Exception;
 using Scorpio.Variable;
-using Scorpio.Tools;
 using Scorpio.Userdata;
-using ScorpioLanguage = Scorpio.Runtime.ScorpioLanguage;
-namespace ScorpioClass {
     #region Classes
 	/// <summary>
 	///  Class Commons.Util.EngineUtil
@@ -1284,4 +1279,3 @@ namespace ScorpioClass {
 		}
 	}
 	#endregion
-}

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Scorpio;
 using Scorpio.Variable;
 using Scorpio.Userdata;
-using Scorpio.Tools;
-using Scorpio.Runtime;
 
 public partial class ScorpioClass_Commons_Util_EngineUtil : Scorpio.Userdata.IScorpioFastReflectClass {
 	//ClearScriptComponent
