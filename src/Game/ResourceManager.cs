@@ -201,7 +201,7 @@ public class ResourceManager : Singleton<ResourceManager>
     /// <summary>a screen canvas with its scaler</summary>
     public GameObject NewCanvas(string name)
     {
-        GameObject canvas = new GameObject(name, typeof(RectTransform), typeof(Canvas), typeof(CanvasScaler));
+        GameObject canvas = new GameObject(name, typeof(Canvas), typeof(CanvasScaler));
         canvas.GetComponent<Canvas>().renderMode = RenderMode.ScreenSpaceOverlay;
         canvas.GetComponent<CanvasScaler>().uiScaleMode = CanvasScaler.ScaleMode.ScaleWithScreenSize;
         return canvas;
@@ -218,17 +218,17 @@ public class ResourceManager : Singleton<ResourceManager>
 
     public GameObject NewImage()
     {
-        return new GameObject("Image", typeof(RectTransform), typeof(Image));
+        return new GameObject("Image", typeof(Image));
     }
 
     public GameObject NewRawImage()
     {
-        return new GameObject("RawImage", typeof(RectTransform), typeof(RawImage));
+        return new GameObject("RawImage", typeof(RawImage));
     }
 
     public GameObject NewText()
     {
-        return new GameObject("Text", typeof(RectTransform), typeof(Text));
+        return new GameObject("Text", typeof(Text));
     }
 
     public GameObject NewText(string text)
