@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Scorpio;
 using Scorpio.Userdata;
 using Scorpio.Variable;
-using Scorpio.Exception;
-using Scorpio.Commons;
 
 public partial class ScorpioClass_ClockBehaviour : IScorpioFastReflectClass {
 	public partial class ScorpioClass_ClockBehaviour_Destroy : IScorpioFastReflectMethod {

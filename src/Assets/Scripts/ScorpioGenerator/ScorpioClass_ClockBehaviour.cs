@@ -4,9 +4,6 @@ using System.Linq;
 using Scorpio;
 using Scorpio.Userdata;
 using Scorpio.Variable;
-using Scorpio.Compile;
-using Scorpio.Compile.Compiler;
-using Scorpio.Exception;
 public partial class ScorpioClass_ClockBehaviour : IScorpioFastReflectClass{
     public class ScorpioClass_ClockBehaviour_get_NoneValue : IScorpioFastReflectMethod {
         private static ScorpioMethodInfo[] _methods;

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using Commons.Util;
 using UnityEngine;
 using Scorpio;
-using Scorpio.Exception;
 using Scorpio.Variable;
 using Scorpio.Userdata;
-using Scorpio.Commons;
 public partial class ScorpioClass_ClockBehaviour : IScorpioFastReflectClass {
     public partial class ScorpioClass_ClockBehaviour_Initialize : IScorpioFastReflectMethod {
         public object Call(object obj,string type,object[] args) {
