@@ -16,11 +16,11 @@ public class ImageTests {
         var sprite = NewSprite();
         binding.SetValue(image, "fillMethod", V(Image.FillMethod.Horizontal));
         binding.SetValue(image, "fillAmount", V(0.25));
-        binding.SetValue(image, "color", V(Color.red));
+        binding.SetValue(image, "color", V(new Color(1, 0, 0, 1)));
         binding.SetValue(image, "sprite", V(sprite));
         Assert.Equal(Image.FillMethod.Horizontal, binding.GetValue(image, "fillMethod"));
         Assert.Equal(0.25f, binding.GetValue(image, "fillAmount"));
-        Near.Equal(Color.red, binding.GetValue(image, "color"));
+        Near.Equal(new Color(1, 0, 0, 1), binding.GetValue(image, "color"));
         Assert.Same(sprite, binding.GetValue(image, "sprite"));
 
         ((ScorpioMethod)binding.GetValue(image, "SetNativeSize")).Call();
@@ -53,15 +53,15 @@ public class ImageTests {
         var renderer = (CanvasRenderer)binding.GetValue(image, "canvasRenderer");
         ((ScorpioMethod)binding.GetValue(image, "CrossFadeAlpha")).Call(V(0.5), V(0), V(true));
         Near.Equal(new Color(1, 1, 1, 0.5f), renderer.GetColor());
-        ((ScorpioMethod)binding.GetValue(image, "CrossFadeColor")).Call(V(Color.red), V(0), V(true), V(false));
+        ((ScorpioMethod)binding.GetValue(image, "CrossFadeColor")).Call(V(new Color(1, 0, 0, 1)), V(0), V(true), V(false));
         Near.Equal(new Color(1, 0, 0, 0.5f), renderer.GetColor());
 
         Time.RunFrame(0);
-        ((ScorpioMethod)binding.GetValue(image, "CrossFadeColor")).Call(V(Color.blue), V(1), V(false), V(true));
+        ((ScorpioMethod)binding.GetValue(image, "CrossFadeColor")).Call(V(new Color(0, 0, 1, 1)), V(1), V(false), V(true));
         Time.RunFrame(0.5f);
         Near.Equal(new Color(0.5f, 0, 0.5f, 0.75f), renderer.GetColor());
         Time.RunFrame(0.5f);
-        Near.Equal(Color.blue, renderer.GetColor());
+        Near.Equal(new Color(0, 0, 1, 1), renderer.GetColor());
     }
 
     [Fact]
@@ -71,8 +71,8 @@ public class ImageTests {
         int vertices = 0, material = 0;
         ((ScorpioMethod)binding.GetValue(image, "RegisterDirtyVerticesCallback")).Call(V((UnityAction)(() => vertices++)));
         ((ScorpioMethod)binding.GetValue(image, "RegisterDirtyMaterialCallback")).Call(V((UnityAction)(() => material++)));
-        binding.SetValue(image, "color", V(Color.green));
-        binding.SetValue(image, "color", V(Color.green));
+        binding.SetValue(image, "color", V(new Color(0, 1, 0, 1)));
+        binding.SetValue(image, "color", V(new Color(0, 1, 0, 1)));
         Assert.Equal((1, 0), (vertices, material));
         ((ScorpioMethod)binding.GetValue(image, "SetAllDirty")).Call();
         Assert.Equal((2, 1), (vertices, material));

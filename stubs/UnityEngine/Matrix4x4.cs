@@ -47,9 +47,6 @@ namespace UnityEngine {
                 }
             }
         }
-        public Vector3 MultiplyPoint3x4(Vector3 p) {
-            return new Vector3(m00 * p.x + m01 * p.y + m02 * p.z + m03, m10 * p.x + m11 * p.y + m12 * p.z + m13, m20 * p.x + m21 * p.y + m22 * p.z + m23);
-        }
         public bool Equals(Matrix4x4 other) {
             for (int i = 0; i < 16; ++i) if (this[i / 4, i % 4] != other[i / 4, i % 4]) return false;
             return true;
