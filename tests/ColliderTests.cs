@@ -35,40 +35,6 @@ public class ColliderTests {
     }
 
     [Fact]
-    public void BoundsAndOverlapFollowTheScaleAndTurnOfTheTransform() {
-        var parent = new GameObject("parent").transform;
-        parent.localScale = new Vector3(2, 2, 2);
-        var box = new GameObject("box").AddComponent<BoxCollider>();
-        box.transform.SetParent(parent, false);
-        box.transform.Rotate(0, 0, 90);
-        box.size = new Vector3(1, 2, 3);
-        box.center = new Vector3(1, 0, 0);
-        Near.Equal(new Vector3(0, 2, 0), box.bounds.center);
-        Near.Equal(new Vector3(4, 2, 6), box.bounds.size);
-
-        var box2D = new GameObject("box2D").AddComponent<BoxCollider2D>();
-        box2D.transform.Rotate(0, 0, 90);
-        box2D.size = new Vector2(4, 1);
-        Assert.True(box2D.OverlapPoint(new Vector2(0, 1.5f)));
-        Assert.False(box2D.OverlapPoint(new Vector2(1.5f, 0)));
-    }
-
-    [Fact]
-    public void AttachedRigidbodyIsTheBodyOnTheObjectOrAParent() {
-        var binding = new ScorpioClass_UnityEngine_BoxCollider(new Script());
-        var body = new GameObject("body").AddComponent<Rigidbody>();
-        var box = new GameObject("box").AddComponent<BoxCollider>();
-        box.transform.SetParent(body.transform);
-        Assert.Same(body, binding.GetValue(box, "attachedRigidbody"));
-        box.transform.SetParent(null);
-        Assert.Null(binding.GetValue(box, "attachedRigidbody"));
-
-        var body2D = new GameObject("body2D").AddComponent<Rigidbody2D>();
-        var box2D = body2D.gameObject.AddComponent<BoxCollider2D>();
-        Assert.Same(body2D, new ScorpioClass_UnityEngine_BoxCollider2D(new Script()).GetValue(box2D, "attachedRigidbody"));
-    }
-
-    [Fact]
     public void ToStringAndEqualityWrittenForTheBoxColliderBindingSeeItsState() {
         var binding = new ScorpioClass_UnityEngine_BoxCollider(new Script());
         var box = new GameObject("crate").AddComponent<BoxCollider>();

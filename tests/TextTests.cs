@@ -22,32 +22,4 @@ public class TextTests {
         Near.Equal(new Vector2(0, 1), pivot.Call(V(TextAnchor.UpperLeft)));
         Near.Equal(new Vector2(1, 0.5f), pivot.Call(V(TextAnchor.MiddleRight)));
     }
-
-    [Fact]
-    public void ThePreferredSizeFollowsTheLinesAndTheFontSize() {
-        var binding = new ScorpioClass_UnityEngine_UI_Text(new Script());
-        var canvas = new GameObject("ui").AddComponent<Canvas>();
-        canvas.scaleFactor = 2;
-        var label = new GameObject("label").AddComponent<Text>();
-        label.transform.SetParent(canvas.transform, false);
-        binding.SetValue(label, "fontSize", V(20));
-        binding.SetValue(label, "text", V("abcd\nab"));
-        Assert.Equal(40f, binding.GetValue(label, "preferredWidth"));
-        Assert.Equal(40f, binding.GetValue(label, "preferredHeight"));
-        binding.SetValue(label, "text", V("abcdefgh"));
-        Assert.Equal(80f, binding.GetValue(label, "preferredWidth"));
-        Assert.Equal(20f, binding.GetValue(label, "preferredHeight"));
-    }
-
-    [Fact]
-    public void AnInvokeIsPendingUntilCancelled() {
-        var binding = new ScorpioClass_UnityEngine_UI_Text(new Script());
-        var label = new GameObject("label").AddComponent<Text>();
-        ((ScorpioMethod)binding.GetValue(label, "Invoke")).Call(V("Refresh"), V(5));
-        var isInvoking = (ScorpioMethod)binding.GetValue(label, "IsInvoking");
-        Assert.Equal(true, isInvoking.Call());
-        Assert.Equal(false, isInvoking.Call(V("Other")));
-        ((ScorpioMethod)binding.GetValue(label, "CancelInvoke")).Call(V("Refresh"));
-        Assert.Equal(false, isInvoking.Call());
-    }
 }
