@@ -16,6 +16,18 @@ public class RigidbodyTests {
     }
 
     [Fact]
+    public void ARigidbodysClosestPointLiesOnItsCollidersBox() {
+        var binding = new ScorpioClass_UnityEngine_Rigidbody(new Script());
+        var body = new GameObject("box").AddComponent<Rigidbody>();
+        body.transform.position = new Vector3(10, 0, 0);
+        var closest = (ScorpioMethod)binding.GetValue(body, "ClosestPointOnBounds");
+        Near.Equal(new Vector3(10, 0, 0), closest.Call(V(new Vector3(20, 1, -10))));
+        body.gameObject.AddComponent<BoxCollider>().size = new Vector3(2, 4, 6);
+        Near.Equal(new Vector3(11, 1, -3), closest.Call(V(new Vector3(20, 1, -10))));
+        Near.Equal(new Vector3(9.5f, -1, 2), closest.Call(V(new Vector3(9.5f, -1, 2))));
+    }
+
+    [Fact]
     public void AScriptPushesAndMovesARigidbody2D() {
         var binding = new ScorpioClass_UnityEngine_Rigidbody2D(new Script());
         var body = binding.GetConstructor().Call(null);

@@ -51,4 +51,29 @@ public class TransformTests {
         var error = Assert.ThrowsAny<System.Exception>(() => ((ScorpioMethod)binding.GetValue(byAngle, "Rotate")).Call(V("up"), V(45)));
         Assert.Contains("Rotate", error.Message);
     }
+
+    class Receiver : MonoBehaviour {
+        public System.Collections.Generic.List<object> Values = new System.Collections.Generic.List<object>();
+        void Ping(object value) => Values.Add(value);
+    }
+
+    [Fact]
+    public void AnOptionReachesTheOptionsOverloadOfSendMessage() {
+        var binding = new ScorpioClass_UnityEngine_Transform(new Script());
+        var receiver = new GameObject("r").AddComponent<Receiver>();
+        var errors = new System.IO.StringWriter();
+        var console = System.Console.Error;
+        System.Console.SetError(errors);
+        try {
+            ((ScorpioMethod)binding.GetValue(receiver.transform, "SendMessage")).Call(V("Nobody"), V(SendMessageOptions.DontRequireReceiver));
+            Assert.Equal("", errors.ToString());
+            ((ScorpioMethod)binding.GetValue(receiver.transform, "SendMessage")).Call(V("Ping"), V(SendMessageOptions.DontRequireReceiver));
+            ((ScorpioMethod)binding.GetValue(receiver.transform, "SendMessage")).Call(V("Ping"), V(42));
+            ((ScorpioMethod)binding.GetValue(receiver.transform, "BroadcastMessage")).Call(V("Nobody"), V(7));
+        } finally {
+            System.Console.SetError(console);
+        }
+        Assert.Equal(new object[] { null, 42 }, receiver.Values);
+        Assert.Contains("Nobody has no receiver", errors.ToString());
+    }
 }

@@ -17,10 +17,11 @@ namespace Scorpio {
         public static bool IsNumber(object value) {
             return value != null && IsNumberType(value.GetType());
         }
-        /// <summary>whether the value can be the type: exact says a number does not fit an enum</summary>
+        /// <summary>whether the value can be the type: exact says a number does not fit an enum, nor any value an object parameter</summary>
         public static bool CanChangeType(ScriptObject value, Type type, bool exact) {
             object v = value?.Value;
             if (type == typeof(ScriptObject)) return true;
+            if (exact && type == typeof(object)) return false;
             Type underlying = Nullable.GetUnderlyingType(type);
             if (v == null) return !type.IsValueType || underlying != null;
             type = underlying ?? type;

@@ -1,6 +1,7 @@
 // Stand-in for Unity's UnityEngine.Rigidbody, a physics body. Plain: no simulation runs; a force or torque
 // changes the velocity at once by its mode (Force and Acceleration act over one fixed step), the body's
-// position and rotation are its transform's, and the body has no colliders (no volume, nothing to hit).
+// position and rotation are its transform's, and its bounds are those of the colliders attached to it.
+using System.Linq;
 namespace UnityEngine {
     public class Rigidbody : Component {
         private bool m_Sleeping;
@@ -33,7 +34,7 @@ namespace UnityEngine {
         public void SetMaxAngularVelocity(float a) {
             maxAngularVelocity = a;
         }
-        /// <summary>the mass from a density: the body has no collider volume here, so it counts as one unit cube</summary>
+        /// <summary>the mass from a density: plain, the body counts as one unit cube</summary>
         public void SetDensity(float density) {
             mass = density;
         }
@@ -81,9 +82,12 @@ namespace UnityEngine {
         }
         public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius, float upwardsModifier) => AddExplosionForce(explosionForce, explosionPosition, explosionRadius, upwardsModifier, ForceMode.Force);
         public void AddExplosionForce(float explosionForce, Vector3 explosionPosition, float explosionRadius) => AddExplosionForce(explosionForce, explosionPosition, explosionRadius, 0f, ForceMode.Force);
-        /// <summary>the body has no collider bounds here: the closest point is its position</summary>
+        /// <summary>the point nearest to position on the box around the body's enabled colliders; with none, its position</summary>
         public Vector3 ClosestPointOnBounds(Vector3 position) {
-            return this.position;
+            Bounds[] boxes = GetComponentsInChildren<Collider>().Where(c => c.enabled && c.attachedRigidbody == this).Select(c => c.bounds).ToArray();
+            if (boxes.Length == 0) return this.position;
+            Vector3 min = boxes.Select(b => b.min).Aggregate(Vector3.Min), max = boxes.Select(b => b.max).Aggregate(Vector3.Max);
+            return new Bounds((min + max) * 0.5f, max - min).ClosestPoint(position);
         }
         public Vector3 GetPointVelocity(Vector3 worldPoint) {
             return velocity + Vector3.Cross(angularVelocity, worldPoint - worldCenterOfMass);
@@ -106,7 +110,7 @@ namespace UnityEngine {
         public bool IsSleeping() {
             return m_Sleeping;
         }
-        /// <summary>the stand-in world has no colliders: a sweep hits nothing</summary>
+        /// <summary>no physics world runs here: a sweep hits nothing</summary>
         public RaycastHit[] SweepTestAll(Vector3 direction, float distance) {
             return new RaycastHit[0];
         }
