@@ -599,11 +599,15 @@ public partial class ScorpioClass_UnityEngine_BoxCollider2D : global::Scorpio.Us
 			{
 				_method = new global::Scorpio.Userdata.FastReflectUserdataMethod(true, script, typeof(global::UnityEngine.BoxCollider2D), "Equals", _methods, new ScorpioClass_UnityEngine_BoxCollider2D_Equals());
 			}
-			if (_instance == null)
+			if (obj == null)
 			{
-				_instance = new global::Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+				if (_instance == null)
+				{
+					_instance = new global::Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+				}
+				return _instance;
 			}
-			return _instance;
+			return new global::Scorpio.Variable.ScorpioObjectMethod(obj, "Equals", _method);
 		}
 
 		public object Call(object obj, string type, object[] args)
