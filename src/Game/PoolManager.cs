@@ -33,7 +33,7 @@ public class PoolManager : Singleton<PoolManager> {
     }
     /// <summary>clears the object's children: pooled ones go back to their pool, the others are destroyed</summary>
     public void ClearChildren(GameObject parent) {
-        foreach (Transform child in parent.transform) {
+        foreach (Transform child in parent.transform.Cast<Transform>().ToList()) {
             GameObject go = child.gameObject;
             if (!m_Pools.Values.Any(pool => pool.Despawn(go))) {
                 go.transform.SetParent(null, false);
