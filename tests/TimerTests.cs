@@ -33,6 +33,18 @@ public class TimerTests {
     }
 
     [Fact]
+    public void ATimerRestartedByItsCallbackFiresAgain() {
+        var manager = Call(null, "GetInstance");
+        int fired = 0;
+        Call(manager, "AddGameTimer", V(1), V((TimerCallBack)((t, arg) => { if (++fired < 2) ((TimerManager)manager).ResetTimer(t); })));
+        for (int i = 0; i < 3; i++) {
+            RunFrames(11, 0.1f);
+            Call(manager, "OnUpdate");
+        }
+        Assert.Equal(2, fired);
+    }
+
+    [Fact]
     public void APausedGameTimerWaitsWhileARealTimerFires() {
         var manager = Call(null, "GetInstance");
         int game = 0, real = 0;

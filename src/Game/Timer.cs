@@ -50,7 +50,7 @@ public class Timer {
         if (IsPause || RealNowTime - m_StartTime < Length) return false;
         IsOver = true;
         if (CallBack != null) CallBack(this, m_Arg);
-        return true;
+        return IsOver;
     }
     public void Pause() {
         if (IsPause || IsOver) return;
