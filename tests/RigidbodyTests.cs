@@ -16,6 +16,16 @@ public class RigidbodyTests {
     }
 
     [Fact]
+    public void AScriptComparesARigidbodyWithEquals() {
+        var binding = new ScorpioClass_UnityEngine_Rigidbody(new Script());
+        var body = binding.GetConstructor().Call(null);
+        var other = binding.GetConstructor().Call(null);
+        Assert.Equal(true, ((ScorpioMethod)binding.GetValue(body, "Equals")).Call(V(body)));
+        Assert.Equal(false, ((ScorpioMethod)binding.GetValue(body, "Equals")).Call(V(other)));
+        Assert.Equal(false, ((ScorpioMethod)binding.GetValue(null, "Equals")).Call(V(body), V(other)));
+    }
+
+    [Fact]
     public void ARigidbodysClosestPointLiesOnItsCollidersBox() {
         var binding = new ScorpioClass_UnityEngine_Rigidbody(new Script());
         var body = new GameObject("box").AddComponent<Rigidbody>();

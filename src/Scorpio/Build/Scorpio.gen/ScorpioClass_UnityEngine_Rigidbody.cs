@@ -62,10 +62,13 @@ public partial class ScorpioClass_UnityEngine_Rigidbody : Scorpio.Userdata.IScor
 			if (_method == null) {
 				_method = new Scorpio.Userdata.FastReflectUserdataMethod(true, script, typeof(UnityEngine.Rigidbody), "Equals", _methods, new ScorpioClass_UnityEngine_Rigidbody_Equals());
 			}
-			if (_instance == null) {
-				_instance = new ScorpioStaticMethod("Equals", _method);
+			if (obj == null) {
+				if (_instance == null) {
+					_instance = new ScorpioStaticMethod("Equals", _method);
+				}
+				return _instance;
 			}
-			return _instance;
+			return new ScorpioObjectMethod(obj, "Equals", _method);
 		}
 		public object Call(object obj, string type, object[] args) {
 			if (type == "System.Object+") {
