@@ -333,10 +333,13 @@ public partial class ScorpioClass_UnityEngine_UI_Text : IScorpioFastReflectClass
             if (_method == null) {
                 _method = new FastReflectUserdataMethod(true, script, typeof(UnityEngine.UI.Text), "Equals", _methods, new ScorpioClass_UnityEngine_UI_Text_Equals());
             }
-            if (_instance == null) {
-                _instance = new ScorpioStaticMethod("Equals", _method);
+            if (obj == null) {
+                if (_instance == null) {
+                    _instance = new ScorpioStaticMethod("Equals", _method);
+                }
+                return _instance;
             }
-            return _instance;
+            return new ScorpioObjectMethod(obj, "Equals", _method);
         }
         public object Call(object obj, string type, object[] args) {
             if (type == "System.Object+") {
