@@ -398,10 +398,13 @@ public partial class ScorpioClass_UnityEngine_Rigidbody2D : Scorpio.Userdata.ISc
             if (_method == null) {
                 _method = new FastReflectUserdataMethod(true, script, typeof(UnityEngine.Rigidbody2D), "Equals", _methods, new ScorpioClass_UnityEngine_Rigidbody2D_Equals());
             }
-            if (_instance == null) {
-                _instance = new ScorpioStaticMethod("Equals", _method);
+            if (obj == null) {
+                if (_instance == null) {
+                    _instance = new ScorpioStaticMethod("Equals", _method);
+                }
+                return _instance;
             }
-            return _instance;
+            return new ScorpioObjectMethod(obj, "Equals", _method);
         }
         public object Call(object obj, string type, object[] args) {
             if (type == "System.Object+") {

@@ -319,10 +319,13 @@ public partial class ScorpioClass_UnityEngine_ParticleSystem : Scorpio.Userdata.
             if(_method == null) {
                 _method=new Scorpio.Userdata.FastReflectUserdataMethod(true, script, typeof(UnityEngine.ParticleSystem), "Equals", _methods, new ScorpioClass_UnityEngine_ParticleSystem_Equals());
             }
-            if(_instance == null) {
-                _instance=new Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+            if(obj == null) {
+                if(_instance == null) {
+                    _instance=new Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+                }
+                return _instance;
             }
-            return _instance;
+            return new Scorpio.Variable.ScorpioObjectMethod(obj, "Equals", _method);
         }
         public object Call(object obj, string type, object[] args) {
             if(type == "System.Object+") {

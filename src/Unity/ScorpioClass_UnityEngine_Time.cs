@@ -849,10 +849,14 @@ public class ScorpioClass_UnityEngine_Time : IScorpioFastReflectClass {
       if (_method == null) {
         _method = new FastReflectUserdataMethod(true, script, typeof(UnityEngine.Time), "Equals", _methods, new ScorpioClass_UnityEngine_Time_Equals());
       }
-      if (_instance == null) {
-        _instance = new ScorpioStaticMethod("Equals", _method);
+      if (obj == null) {
+        if (_instance == null) {
+          _instance = new ScorpioStaticMethod("Equals", _method);
+        }
+        return _instance;
+      } else {
+        return new ScorpioObjectMethod(obj, "Equals", _method);
       }
-      return _instance;
     }
     #endregion
     public object Call(object obj, string type, object[] args) {

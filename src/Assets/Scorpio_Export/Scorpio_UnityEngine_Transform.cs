@@ -599,11 +599,18 @@ public partial class ScorpioClass_UnityEngine_Transform : Scorpio.Userdata.IScor
             {
                 _method = new Scorpio.Userdata.FastReflectUserdataMethod(true, script, typeof(UnityEngine.Transform), "Equals", _methods, new ScorpioClass_UnityEngine_Transform.ScorpioClass_UnityEngine_Transform_Equals());
             }
-            if (null == _instance)
+            if (null == obj)
             {
-                _instance = new Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+                if (null == _instance)
+                {
+                    _instance = new Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+                }
+                return _instance;
             }
-            return _instance;
+            else
+            {
+                return new Scorpio.Variable.ScorpioObjectMethod(obj, "Equals", _method);
+            }
         }
 
         public object Call(object obj, string type, object[] args)

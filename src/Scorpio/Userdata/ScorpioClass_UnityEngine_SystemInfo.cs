@@ -1277,10 +1277,14 @@ public class ScorpioClass_UnityEngine_SystemInfo : IScorpioFastReflectClass {
             if (_method == null) {
                 _method = new FastReflectUserdataMethod(true, script, typeof(UnityEngine.SystemInfo), "Equals", _methods, new ScorpioClass_UnityEngine_SystemInfo_Equals());
             }
-            if (_instance == null) {
-                _instance = new ScorpioStaticMethod("Equals", _method);
+            if (obj == null) {
+                if (_instance == null) {
+                    _instance = new ScorpioStaticMethod("Equals", _method);
+                }
+                return _instance;
+            } else {
+                return new ScorpioObjectMethod(obj, "Equals", _method);
             }
-            return _instance;
         }
         public object Call(object obj, string type, object[] args) {
             switch (type) {

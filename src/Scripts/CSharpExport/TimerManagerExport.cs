@@ -880,11 +880,15 @@ public class ScorpioClass_TimerManager : IScorpioFastReflectClass
             {
                 _method = new FastReflectUserdataMethod(true, script, typeof(TimerManager), "Equals", _methods, new ScorpioClass_TimerManager_Equals());
             }
-            if(_instance == null)
+            if(obj == null)
             {
-                _instance = new Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+                if(_instance == null)
+                {
+                    _instance = new Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+                }
+                return _instance;
             }
-            return _instance;
+            return new Scorpio.Variable.ScorpioObjectMethod(obj, "Equals", _method);
         }
         public object Call(object obj, string type, object[] args)
         {

@@ -316,7 +316,8 @@ public class ScorpioClass_PoolManager : Scorpio.Userdata.IScorpioFastReflectClas
 		private static Scorpio.Variable.ScorpioMethod _instance;
 		public static Scorpio.Variable.ScorpioMethod GetInstance(Scorpio.Script script, object obj) {
 			if (_method == null) _method = new Scorpio.Userdata.FastReflectUserdataMethod(true, script, typeof(PoolManager), "Equals", _methods, new ScorpioClass_PoolManager_Equals());
-			if (_instance == null) _instance = new Scorpio.Variable.ScorpioStaticMethod("Equals", _method ) ; return _instance; 
+			if (obj == null) { if (_instance == null) _instance = new Scorpio.Variable.ScorpioStaticMethod("Equals", _method ) ; return _instance; }
+			return new Scorpio.Variable.ScorpioObjectMethod(obj, "Equals", _method);
 		}
 		public object Call(object obj, string type, object[] args) {
 			switch (type) {

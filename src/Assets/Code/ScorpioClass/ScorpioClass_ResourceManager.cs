@@ -1312,11 +1312,15 @@ public class ScorpioClass_ResourceManager : Scorpio.Userdata.IScorpioFastReflect
 			{
 				_method = new Scorpio.Userdata.FastReflectUserdataMethod( true, script, typeof( ResourceManager ), "Equals", _methods, new ScorpioClass_ResourceManager.ScorpioClass_ResourceManager_Equals() );
 			}
-			if ( _instance == null )
+			if ( obj == null )
 			{
-				_instance = new Scorpio.Variable.ScorpioStaticMethod( "Equals", _method );
+				if ( _instance == null )
+				{
+					_instance = new Scorpio.Variable.ScorpioStaticMethod( "Equals", _method );
+				}
+				return _instance;
 			}
-			return _instance;
+			return new Scorpio.Variable.ScorpioObjectMethod( obj, "Equals", _method );
 		}
 
 		public object Call( object obj, string type, object[] args )

@@ -425,11 +425,15 @@ public partial class ScorpioClass_ClockBehaviour : IScorpioFastReflectClass
 			{
 				_method = new FastReflectUserdataMethod(true, script, typeof(ClockBehaviour), "Equals", _methods, new ScorpioClass_ClockBehaviour_Equals());
 			}
-			if (_instance == null)
+			if (obj == null)
 			{
-				_instance = new ScorpioStaticMethod("Equals", _method);
+				if (_instance == null)
+				{
+					_instance = new ScorpioStaticMethod("Equals", _method);
+				}
+				return _instance;
 			}
-			return _instance;
+			return new ScorpioObjectMethod(obj, "Equals", _method);
 		}
 		public object Call(object obj, string type, object[] args)
 		{

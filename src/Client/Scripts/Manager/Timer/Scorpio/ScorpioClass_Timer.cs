@@ -874,10 +874,13 @@ public class ScorpioClass_Timer : IScorpioFastReflectClass {
             if(_method == null) {
                 _method = new FastReflectUserdataMethod(true, script, typeof(Timer), @"Equals", _methods, new ScorpioClass_Timer_Equals());
             }
-            if(_instance == null) {
-                _instance = new ScorpioStaticMethod("Equals", _method);
+            if(obj == null) {
+                if(_instance == null) {
+                    _instance = new ScorpioStaticMethod("Equals", _method);
+                }
+                return _instance;
             }
-            return _instance;
+            return new ScorpioObjectMethod(obj, "Equals", _method);
         }
         public object Call(object obj, string type, object[] args) {
             if(type == @"System.Object+") {

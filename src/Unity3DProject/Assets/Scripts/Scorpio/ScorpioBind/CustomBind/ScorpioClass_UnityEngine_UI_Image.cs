@@ -119,8 +119,11 @@ public partial class ScorpioClass_UnityEngine_UI_Image : IScorpioFastReflectClas
         }
         public static ScorpioMethod GetInstance(Script script, object obj) {
             if (_method == null) _method = new FastReflectUserdataMethod(true, script, typeof(UnityEngine.UI.Image), "Equals", _methods, new ScorpioClass_UnityEngine_UI_Image_Equals());
-            if (_instance == null) _instance = new ScorpioStaticMethod("Equals", _method);
-            return _instance;
+            if (obj == null) {
+                if (_instance == null) _instance = new ScorpioStaticMethod("Equals", _method);
+                return _instance;
+            }
+            return new ScorpioObjectMethod(obj, "Equals", _method);
         }
         public object Call(object obj, string type, object[] args) {
             if (type == "System.Object+") {

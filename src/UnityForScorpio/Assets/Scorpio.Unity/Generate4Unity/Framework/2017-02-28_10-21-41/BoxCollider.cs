@@ -31,11 +31,15 @@ public partial class ScorpioClass_UnityEngine_BoxCollider : Scorpio.Userdata.ISc
 			{
 				_method = new Scorpio.Userdata.FastReflectUserdataMethod(true, script, typeof(UnityEngine.BoxCollider), "Equals", _methods, new ScorpioClass_UnityEngine_BoxCollider.ScorpioClass_UnityEngine_BoxCollider_Equals());
 			}
-			if (_instance == null)
+			if (obj == null)
 			{
-				_instance = new Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+				if (_instance == null)
+				{
+					_instance = new Scorpio.Variable.ScorpioStaticMethod("Equals", _method);
+				}
+				return _instance;
 			}
-			return _instance;
+			return new Scorpio.Variable.ScorpioObjectMethod(obj, "Equals", _method);
 		}
 
 		public System.Object Call(System.Object obj, string type, System.Object[] args)
